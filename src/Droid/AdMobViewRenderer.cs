@@ -1,0 +1,57 @@
+using Android.Gms.Ads;
+using SBU;
+using SBU.Droid;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+
+[assembly: ExportRenderer(typeof(AdMobView), typeof(AdMobViewRenderer))]
+namespace SBU.Droid
+{
+    public class AdMobViewRenderer : ViewRenderer<AdMobView, AdView>
+    {
+        public AdMobViewRenderer(Android.Content.Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<AdMobView> e)
+        {
+            base.OnElementChanged(e);
+
+            // The native view is built only once, for the first element; when the element is
+            // swapped later, the existing AdView is kept.
+            if (e.NewElement != null && Control == null)
+            {
+                AdView adView = CreateAdView();
+                SetNativeControl(adView);
+            }
+        }
+
+        protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+
+            // Copies a changed AdUnitId from the Forms element to the native view after it has
+            // been created.
+            if (e.PropertyName == AdMobView.AdUnitIdProperty.PropertyName)
+                Control.AdUnitId = Element.AdUnitId;
+        }
+
+        AdView CreateAdView()
+        {
+
+            string appUnitId = "YOUR_BANNER_AD_UNIT_ID";
+            var adView = new AdView(Context)
+            {
+                AdSize = AdSize.SmartBanner,
+                AdUnitId = appUnitId,
+
+            };
+            
+            // MatchParent in both directions makes the Forms layout decide the banner's size,
+            // while SmartBanner picks the ad height for the screen.
+            adView.LayoutParameters = new Android.Widget.LinearLayout.LayoutParams(Android.Views.ViewGroup.LayoutParams.MatchParent, Android.Views.ViewGroup.LayoutParams.MatchParent);
+            adView.LoadAd(new AdRequest.Builder().Build());
+            
+            return adView;
+        }
+    }
+}

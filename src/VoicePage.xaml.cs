@@ -1,0 +1,69 @@
+using System;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Plugin.SimpleAudioPlayer;
+using System.IO;
+using Google.Android.Vending.Expansion.ZipFile;
+
+
+namespace SBU
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class VoicePage : ContentPage
+	{
+        public static ISimpleAudioPlayer _voicePlayer { get; set; }
+
+        public VoicePage(string name)
+        {
+            InitializeComponent();
+            // The static player is replaced each time a page is built, so the latest page owns it.
+            _voicePlayer = Plugin.SimpleAudioPlayer.CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
+            BuildPage(name);
+        }
+
+		protected override void OnDisappearing()
+		{
+			// Stops any playing line when the page is left.
+			_voicePlayer.Stop();
+		}
+
+		private void BuildPage(string name)
+		{
+            var voices = new Voices();
+			VPage.Title = name;
+			var list = voices.GetVoices(name);
+			VoiceListView.ItemsSource = list;
+			Profile.Source = voices.GetProfile(name);
+		}
+
+		private void VoiceListView_ItemTapped(object sender, ItemTappedEventArgs e)
+		{
+			// Nothing to play when no item was tapped.
+			if (e.Item == null)
+			{
+				return;
+			}
+
+			var tappedCharacter = e.Item as Voices;
+
+			// Sound names containing "CONV_" are read from the downloaded expansion package; all
+			// others load as bundled app sounds.
+			if (tappedCharacter.Sound.Contains("CONV_"))
+			{
+				// Opens the expansion zip for main version 27 with no patch file (patch version
+				// 0).
+				ZipResourceFile expansionFile = APKExpansionSupport.GetAPKExpansionZipFile(Xamarin.Forms.Forms.Context, 27, 0);
+				Stream theInputStream = expansionFile.GetInputStream(tappedCharacter.Sound);
+				_voicePlayer.Load(theInputStream);
+			}
+			else
+			{
+                _voicePlayer.Load(tappedCharacter.Sound);
+			}
+
+            _voicePlayer.Volume = 1;
+            _voicePlayer.Play();
+        }
+    }
+}
