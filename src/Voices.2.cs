@@ -178,7 +178,7 @@ namespace SBU
             voiceList.Add(new Voices {  Line = "Voice 86", Category = "Character", Sound = "Announcer/ANN_CHAR_86.mp3" });
             voiceList.Add(new Voices {  Line = "Voice 87", Category = "Character", Sound = "Announcer/ANN_CHAR_87.mp3" });
             voiceList.Add(new Voices {  Line = "Voice 88", Category = "Character", Sound = "Announcer/ANN_CHAR_88.mp3" });
-            voiceList.Add(new Voices {  Line = "Voice 90", Category = "Character", Sound = "Announcer/ANN_CHAR_89.mp3" });
+            voiceList.Add(new Voices {  Line = "Voice 89", Category = "Character", Sound = "Announcer/ANN_CHAR_89.mp3" });
 
             return voiceList;
         }

@@ -55,8 +55,8 @@ namespace SBU
             // Entries are added in the order they should be listed, since List keeps insertion
             // order and no sort happens in this method.
             voiceList.Add(new Voices { Line = "Voice 1", Category = "Taunt", Sound = "Pikachu/TAUNT_VOICE_1.mp3" });
-            voiceList.Add(new Voices { Line = "Voice 2", Category = "Taunt", Sound = "Pikachu/TAUNT_VOICE_1.mp3" });
-            voiceList.Add(new Voices { Line = "Voice 3", Category = "Taunt", Sound = "Pikachu/TAUNT_VOICE_1.mp3" });
+            voiceList.Add(new Voices { Line = "Voice 2", Category = "Taunt", Sound = "Pikachu/TAUNT_VOICE_2.mp3" });
+            voiceList.Add(new Voices { Line = "Voice 3", Category = "Taunt", Sound = "Pikachu/TAUNT_VOICE_3.mp3" });
 
             return voiceList;
         }
