@@ -9,6 +9,7 @@ using AuditApp.Android;
 using Google.Android.Vending.Expansion.ZipFile;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using VoiceClips;
 
 namespace SBU.Droid
 {

@@ -1,4 +1,5 @@
 using Plugin.SecureStorage;
+using SBU;
 using Xamarin.Forms;
 
 namespace VoiceClips
