@@ -19,7 +19,7 @@ using SBU.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-namespace Phone
+namespace Stubs
 {
     public sealed class Phone : IDisposable
     {

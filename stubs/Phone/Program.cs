@@ -2,7 +2,7 @@
 using System;
 using System.IO;
 
-namespace Phone
+namespace Stubs
 {
     static class Program
     {
