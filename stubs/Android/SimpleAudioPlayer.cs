@@ -34,7 +34,7 @@ namespace Plugin.SimpleAudioPlayer.Abstractions
         public static event Action<SimpleAudioPlayerImplementation> Started;
 
         public bool Loop { get; set; }
-        public double Volume { get; set; } = 0.5;
+        public double Volume { get; set; } = 1;
         public string Source { get; private set; }
         public bool IsPlaying { get; private set; }
 

@@ -98,7 +98,10 @@ namespace Stubs
             var verb = command.Split(' ')[0];
             var argument = command.Length > verb.Length ? command.Substring(verb.Length + 1) : "";
             if (state != "running" && verb != "resume" && verb != "rotate")
-                verb = "";
+            {
+                notes.Add("the app is not on the screen");
+                return;
+            }
             switch (verb)
             {
                 case "tap":

@@ -26,7 +26,10 @@ namespace SBU.Tests
             Assert.Contains("dialog: Loading: Black mask", asked);
             Assert.Contains("dialog: Note: View ad to disable it until you close the app? [Yes] [No]", asked);
 
+            var left = false;
+            CurrentPage.Disappearing += (sender, e) => left = true;
             var fight = Phone.Do("tap Yes");
+            Assert.True(left);
             Assert.Equal("9999", AdRate);
             Assert.Contains("title: Bayonetta", fight);
             Assert.Contains("playing: FightSelect.mp3, volume 0.6", fight);
