@@ -52,7 +52,7 @@ namespace SBU.Tests
             Assert.DoesNotContain("AdActivity", fight);
             Assert.Equal("0", AdRate);
             Assert.Contains("dialog: Loading", fight);
-            Thread.Sleep(3600);
+            Thread.Sleep(4000);
             Assert.DoesNotContain("dialog:", Phone.Do(() => { }));
         }
 

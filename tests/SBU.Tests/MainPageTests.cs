@@ -86,7 +86,7 @@ namespace SBU.Tests
 
             var page = (MainPage)CurrentPage;
             var tapped = typeof(MainPage).GetMethod("EmployeeListView_ItemTapped", BindingFlags.NonPublic | BindingFlags.Instance);
-            var screen = Phone.Do(() => tapped.Invoke(page, new object[] { null, new ItemTappedEventArgs(null, null) }));
+            var screen = Phone.Do(() => tapped.Invoke(page, new object[] { null, new ItemTappedEventArgs(null, null, -1) }));
             Assert.Contains("picture: BottomSelect.png\n", screen);
             Assert.Contains("button: [Ready to Fight!] (disabled)", screen);
             Assert.DoesNotContain("CharSelect.mp3", screen);
