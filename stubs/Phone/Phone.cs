@@ -39,8 +39,9 @@ namespace Stubs
             SimpleAudioPlayerImplementation.Started += OnStarted;
             main.AfterEach = () =>
             {
-                if (!busy && Screen() != shown)
-                    Changed?.Invoke(shown = Screen());
+                var screen = busy ? shown : Screen();
+                if (screen != shown)
+                    Changed?.Invoke(shown = screen);
             };
         }
 
