@@ -138,7 +138,7 @@ namespace Xamarin.Forms.Platform.Android
                 if (e.Element is VisualElement view)
                     renderers.Remove(view);
             };
-            Render(application.MainPage);
+            Render(application.MainPage, true);
             if (application.MainPage is NavigationPage navigation)
             {
                 navigation.Pushed += (sender, e) =>
@@ -178,7 +178,8 @@ namespace Xamarin.Forms.Platform.Android
             to.SendAppearing();
         }
 
-        void Render(Element element)
+        /// <summary>Forms reports each added descendant by itself, so only the first pass walks the tree.</summary>
+        void Render(Element element, bool withDescendants = false)
         {
             if (element is VisualElement view && !renderers.ContainsKey(view))
             {
@@ -190,8 +191,9 @@ namespace Xamarin.Forms.Platform.Android
                     renderer.SetElement(view);
                 }
             }
-            foreach (var child in ((IElementController)element).LogicalChildren)
-                Render(child);
+            if (withDescendants)
+                foreach (var child in ((IElementController)element).LogicalChildren)
+                    Render(child, true);
         }
     }
 
