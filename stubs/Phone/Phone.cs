@@ -109,7 +109,11 @@ namespace Stubs
                     Tap(argument.Trim());
                     break;
                 case "type":
-                    All(CurrentPage).OfType<SearchBar>().First().Text = argument;
+                    var bar = All(CurrentPage).OfType<SearchBar>().FirstOrDefault();
+                    if (bar == null)
+                        notes.Add("nothing to type into");
+                    else
+                        bar.Text = argument;
                     break;
                 case "back":
                     Activity.OnBackPressed();
