@@ -29,16 +29,16 @@ namespace SBU.Droid
         {
             base.OnElementPropertyChanged(sender, e);
 
-            // Copies a changed AdUnitId from the Forms element to the native view after it has
-            // been created.
+            // An AdView takes its unit ID only once, so a changed AdUnitId on the Forms element
+            // gets a new native view built with it.
             if (e.PropertyName == AdMobView.AdUnitIdProperty.PropertyName)
-                Control.AdUnitId = Element.AdUnitId;
+                SetNativeControl(CreateAdView());
         }
 
         AdView CreateAdView()
         {
 
-            string appUnitId = "YOUR_BANNER_AD_UNIT_ID";
+            string appUnitId = string.IsNullOrEmpty(Element.AdUnitId) ? "YOUR_BANNER_AD_UNIT_ID" : Element.AdUnitId;
             var adView = new AdView(Context)
             {
                 AdSize = AdSize.SmartBanner,

@@ -45,8 +45,17 @@ namespace Android.Gms.Ads
     {
         public AdView(Context context) : base(context) { }
 
+        string adUnitId;
+
         public AdSize AdSize { get; set; }
-        public string AdUnitId { get; set; }
+
+        /// <summary>Set once, as on the device: a second set throws.</summary>
+        public string AdUnitId
+        {
+            get => adUnitId;
+            set => adUnitId = adUnitId == null ? value : throw new System.InvalidOperationException("The ad unit ID can only be set once on AdView.");
+        }
+
         public string State { get; private set; } = "no ad";
 
         public void LoadAd(AdRequest request)
