@@ -13,11 +13,14 @@ namespace SBU
 	public partial class VoicePage : ContentPage
 	{
         public static ISimpleAudioPlayer _voicePlayer { get; set; }
+        static ZipResourceFile _expansionFile;
 
         public VoicePage(string name)
         {
             InitializeComponent();
-            // The static player is replaced each time a page is built, so the latest page owns it.
+            // The static player is replaced each time a page is built, so the latest page owns it;
+            // the previous page's player is released first.
+            _voicePlayer?.Dispose();
             _voicePlayer = Plugin.SimpleAudioPlayer.CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
             BuildPage(name);
         }
@@ -52,9 +55,14 @@ namespace SBU
 			if (tappedCharacter.Sound.Contains("CONV_"))
 			{
 				// Opens the expansion zip for main version 27 with no patch file (patch version
-				// 0).
-				ZipResourceFile expansionFile = APKExpansionSupport.GetAPKExpansionZipFile(Xamarin.Forms.Forms.Context, 27, 0);
-				Stream theInputStream = expansionFile.GetInputStream(tappedCharacter.Sound);
+				// 0) once, and keeps it for later taps; with no expansion file on the device, or no
+				// such entry in it, there is nothing to play.
+				ZipResourceFile expansionFile = _expansionFile ??= APKExpansionSupport.GetAPKExpansionZipFile(Xamarin.Forms.Forms.Context, 27, 0);
+				using Stream theInputStream = expansionFile?.GetInputStream(tappedCharacter.Sound);
+				if (theInputStream == null)
+				{
+					return;
+				}
 				_voicePlayer.Load(theInputStream);
 			}
 			else

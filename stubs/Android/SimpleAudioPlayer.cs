@@ -1,13 +1,15 @@
 // Stand-in for Plugin.SimpleAudioPlayer (audio device): a player opens the app asset or stream that it
-// is given and keeps what it plays; the phone shows the players that are playing.
+// is given and keeps what it plays; the phone shows the players that are playing. A sound plays until
+// it is stopped, so playback never ends by itself here.
 using System;
 using System.IO;
 using Plugin.SimpleAudioPlayer.Abstractions;
 
 namespace Plugin.SimpleAudioPlayer
 {
-    public interface ISimpleAudioPlayer
+    public interface ISimpleAudioPlayer : IDisposable
     {
+        event EventHandler PlaybackEnded;
         bool Loop { get; set; }
         double Volume { get; set; }
         bool Load(string fileName);
@@ -32,6 +34,8 @@ namespace Plugin.SimpleAudioPlayer.Abstractions
     {
         /// <summary>Raised when a player starts to play, for the phone's display.</summary>
         public static event Action<SimpleAudioPlayerImplementation> Started;
+
+        public event EventHandler PlaybackEnded;
 
         public bool Loop { get; set; }
         public double Volume { get; set; } = 1;
@@ -60,6 +64,12 @@ namespace Plugin.SimpleAudioPlayer.Abstractions
         }
 
         public void Stop() => IsPlaying = false;
+
+        public void Dispose()
+        {
+            Stop();
+            Source = null;
+        }
 
         bool Loaded(string source)
         {

@@ -1,6 +1,7 @@
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using Google.Android.Vending.Expansion.ZipFile;
 using Plugin.SecureStorage;
 using Xunit;
@@ -53,6 +54,19 @@ namespace SBU.Tests
 
             Assert.Contains("playing: main.27.com.sbu.voices.obb:Snake/CONV_BOWSER.mp3, volume 1\n",
                 Phone.Do("tap " + Row("Snake", "Snake/CONV_BOWSER.mp3")));
+
+            // With the expansion file not on the phone, the tap plays nothing and the app goes on.
+            typeof(VoicePage).GetField("_expansionFile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var obb = Path.Combine(System.AppContext.BaseDirectory, "sdcard/Android/obb/com.sbu.voices/main.27.com.sbu.voices.obb");
+            File.Move(obb, obb + ".away");
+            try
+            {
+                Assert.DoesNotContain("CONV_FALCON", Phone.Do("tap " + Row("Snake", "Snake/CONV_FALCON.mp3")));
+            }
+            finally
+            {
+                File.Move(obb + ".away", obb);
+            }
         }
 
         [Fact]
