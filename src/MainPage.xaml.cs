@@ -126,8 +126,10 @@ namespace SBU
             if (e.Item == null)
                 return;
 
-            // A new player per tap, so rapid taps can play overlapping select sounds.
+            // A new player per tap, so rapid taps can play overlapping select sounds; each is
+            // released when its sound ends.
             ISimpleAudioPlayer select = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
+            select.PlaybackEnded += (s, a) => select.Dispose();
             select.Load("CharSelect.mp3");
             select.Volume = .6;
             select.Play();
