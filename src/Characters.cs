@@ -16,11 +16,11 @@ namespace SBU
         public List<Characters> BuildList()
         {
             // Order of adds is the order shown in the list and in unfiltered search results.
-            var temp = new List<Characters>();
+            var characterList = new List<Characters>();
 
             // The first entry reuses the main page's default portrait, so picking it leaves the
             // picture unchanged.
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Announcer",
@@ -28,7 +28,7 @@ namespace SBU
                 Image = "BottomSelect.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Bayonetta",
@@ -36,7 +36,7 @@ namespace SBU
                 Image = "Bayonetta.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Bowser",
@@ -44,7 +44,7 @@ namespace SBU
                 Image = "Bowser.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Bowser Jr",
@@ -52,7 +52,7 @@ namespace SBU
                 Image = "BowserJr.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Captain Falcon",
@@ -61,7 +61,7 @@ namespace SBU
             });
 
             // Variants of one fighter are separate entries with separate portraits.
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Corrin Male",
@@ -69,7 +69,7 @@ namespace SBU
                 Image = "CorrinMale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Corrin Female",
@@ -77,7 +77,7 @@ namespace SBU
                 Image = "CorrinFemale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Daisy",
@@ -85,7 +85,7 @@ namespace SBU
                 Image = "Daisy.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Dark Pit",
@@ -93,7 +93,7 @@ namespace SBU
                 Image = "DarkPit.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Donkey Kong",
@@ -101,7 +101,7 @@ namespace SBU
                 Image = "DonkeyKong.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Duck Hunt",
@@ -109,7 +109,7 @@ namespace SBU
                 Image = "DuckHunt.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Greninja",
@@ -117,7 +117,7 @@ namespace SBU
                 Image = "Greninja.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Ice Climbers",
@@ -125,7 +125,7 @@ namespace SBU
                 Image = "IceClimbers.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Ike PoR",
@@ -133,7 +133,7 @@ namespace SBU
                 Image = "IkePoR.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Ike RD",
@@ -141,7 +141,7 @@ namespace SBU
                 Image = "IkeRD.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Incineroar",
@@ -149,7 +149,7 @@ namespace SBU
                 Image = "Incineroar.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Inkling Boy",
@@ -157,7 +157,7 @@ namespace SBU
                 Image = "InklingBoy.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Inkling Girl",
@@ -165,7 +165,7 @@ namespace SBU
                 Image = "InklingGirl.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Ken",
@@ -173,7 +173,7 @@ namespace SBU
                 Image = "Ken.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "King K. Rool",
@@ -181,7 +181,7 @@ namespace SBU
                 Image = "KingKRool.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Kirby",
@@ -189,7 +189,7 @@ namespace SBU
                 Image = "Kirby.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Link",
@@ -197,7 +197,7 @@ namespace SBU
                 Image = "Link.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Little Mac",
@@ -205,7 +205,7 @@ namespace SBU
                 Image = "LittleMac.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Lucas",
@@ -213,7 +213,7 @@ namespace SBU
                 Image = "Lucas.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Lucina",
@@ -221,7 +221,7 @@ namespace SBU
                 Image = "Lucina.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Luigi",
@@ -229,7 +229,7 @@ namespace SBU
                 Image = "Luigi.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Mario",
@@ -237,7 +237,7 @@ namespace SBU
                 Image = "Mario.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Marth",
@@ -245,7 +245,7 @@ namespace SBU
                 Image = "Marth.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Meta Knight",
@@ -253,7 +253,7 @@ namespace SBU
                 Image = "MetaKnight.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Mewtwo",
@@ -261,7 +261,7 @@ namespace SBU
                 Image = "Mewtwo.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Mii Male",
@@ -269,7 +269,7 @@ namespace SBU
                 Image = "MiiMale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Mii Female",
@@ -277,7 +277,7 @@ namespace SBU
                 Image = "MiiFemale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Ness",
@@ -285,7 +285,7 @@ namespace SBU
                 Image = "Ness.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Palutena",
@@ -293,7 +293,7 @@ namespace SBU
                 Image = "Palutena.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Peach",
@@ -301,7 +301,7 @@ namespace SBU
                 Image = "Peach.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Pikachu",
@@ -309,7 +309,7 @@ namespace SBU
                 Image = "Pikachu.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Pichu",
@@ -317,7 +317,7 @@ namespace SBU
                 Image = "Pichu.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Piranha Plant",
@@ -325,7 +325,7 @@ namespace SBU
                 Image = "PiranhaPlant.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Pit",
@@ -334,7 +334,7 @@ namespace SBU
             });
 
             // Name equal to Game here, so the list shows the same word twice for this entry.
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Pokemon",
@@ -342,7 +342,7 @@ namespace SBU
                 Image = "Pokemon.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Pokemon Trainer Male",
@@ -350,7 +350,7 @@ namespace SBU
                 Image = "PokemonTrainerMale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Pokemon Trainer Female",
@@ -359,7 +359,7 @@ namespace SBU
             });
 
             // Image casing differs from Name; the file name must match the bundled asset exactly.
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "ROB",
@@ -367,7 +367,7 @@ namespace SBU
                 Image = "Rob.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Roy",
@@ -375,7 +375,7 @@ namespace SBU
                 Image = "Roy.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Ryu",
@@ -383,7 +383,7 @@ namespace SBU
                 Image = "Ryu.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Shulk",
@@ -391,7 +391,7 @@ namespace SBU
                 Image = "Shulk.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Snake",
@@ -399,7 +399,7 @@ namespace SBU
                 Image = "Snake.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Sonic",
@@ -407,7 +407,7 @@ namespace SBU
                 Image = "Sonic.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Toon Link",
@@ -416,7 +416,7 @@ namespace SBU
             });
 
             // Not a fighter, yet selectable like one and passed to VoicePage by name.
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Trophies",
@@ -424,7 +424,7 @@ namespace SBU
                 Image = "Trophies.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Wii Fit Trainer Male",
@@ -432,7 +432,7 @@ namespace SBU
                 Image = "WiiFitTrainerMale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Wii Fit Trainer Female",
@@ -440,7 +440,7 @@ namespace SBU
                 Image = "WiiFitTrainerFemale.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Wolf",
@@ -448,7 +448,7 @@ namespace SBU
                 Image = "Wolf.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Young Link",
@@ -456,7 +456,7 @@ namespace SBU
                 Image = "YoungLink.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Zelda",
@@ -464,7 +464,7 @@ namespace SBU
                 Image = "Zelda.png"
             });
 
-            temp.Add(new Characters
+            characterList.Add(new Characters
             {
                 PhotoUrl = "",
                 Name = "Zero Suit Samus",
@@ -473,7 +473,7 @@ namespace SBU
             });
 
             // Roughly alphabetical but not strictly; search keeps this order.
-            return temp;
+            return characterList;
         }
     }
 }

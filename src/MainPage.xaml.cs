@@ -32,8 +32,7 @@ namespace SBU
             // own load and loop.
             _voicePlayer = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
 
-            var player = CrossSimpleAudioPlayer.Current;
-            player.Load("MenuTheme.mp3");
+            CrossSimpleAudioPlayer.Current.Load("MenuTheme.mp3");
             // Loop and volume are set after Load, on the same Current player the theme was loaded
             // into.
             CrossSimpleAudioPlayer.Current.Loop = true;
@@ -44,12 +43,12 @@ namespace SBU
             BuildCharacters();
 
             // The handler ignores the message payload and just calls SmashIt.
-            FormsToolkit.MessagingService.Current.Subscribe("Ready to Fight!", async (e) => {
+            FormsToolkit.MessagingService.Current.Subscribe("Ready to Fight!", (e) => {
                SmashIt();
             });
         }
 
-        public async void SmashIt()
+        public void SmashIt()
         {
             // Guards against a message arriving before any character was picked.
             if (_charName == null)
@@ -102,7 +101,7 @@ namespace SBU
             _characters = new Characters()
                 .BuildList();
 
-            EmployeeListView.ItemsSource = _characters;
+            CharacterListView.ItemsSource = _characters;
         }
 
         /// <summary>
@@ -111,17 +110,17 @@ namespace SBU
         /// </summary>
         void SearchBar_TextChanged(object sender, TextChangedEventArgs e)
         {
-            EmployeeListView.BeginRefresh();
+            CharacterListView.BeginRefresh();
 
             if (string.IsNullOrWhiteSpace(e.NewTextValue))
-                EmployeeListView.ItemsSource = _characters;
+                CharacterListView.ItemsSource = _characters;
             else
-                EmployeeListView.ItemsSource = _characters.Where(i => i.Name.ToLower().Contains(e.NewTextValue.ToLower()));
+                CharacterListView.ItemsSource = _characters.Where(i => i.Name.ToLower().Contains(e.NewTextValue.ToLower()));
 
-            EmployeeListView.EndRefresh();
+            CharacterListView.EndRefresh();
         }
 
-        void EmployeeListView_ItemTapped(object sender, ItemTappedEventArgs e)
+        void CharacterListView_ItemTapped(object sender, ItemTappedEventArgs e)
         {
             if (e.Item == null)
                 return;
@@ -135,11 +134,11 @@ namespace SBU
             select.Play();
 
             // Items are always Characters here, since only that list is set as ItemsSource.
-            Characters tempCharacter = e.Item as Characters;
+            Characters tappedCharacter = e.Item as Characters;
 
-            _charName = tempCharacter.Name;
+            _charName = tappedCharacter.Name;
 
-            RosterPic.Source = tempCharacter.Image;
+            RosterPic.Source = tappedCharacter.Image;
 
             // Index 0 is the reward button added in OnAppearing; the tap enables it.
             MyButtons.Children[0].IsEnabled = true;

@@ -21,7 +21,7 @@ namespace SBU
             // The static player is replaced each time a page is built, so the latest page owns it;
             // the previous page's player is released first.
             _voicePlayer?.Dispose();
-            _voicePlayer = Plugin.SimpleAudioPlayer.CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
+            _voicePlayer = CrossSimpleAudioPlayer.CreateSimpleAudioPlayer();
             BuildPage(name);
         }
 
@@ -48,26 +48,26 @@ namespace SBU
 				return;
 			}
 
-			var tappedCharacter = e.Item as Voices;
+			var tappedVoice = e.Item as Voices;
 
 			// Sound names containing "CONV_" are read from the downloaded expansion package; all
 			// others load as bundled app sounds.
-			if (tappedCharacter.Sound.Contains("CONV_"))
+			if (tappedVoice.Sound.Contains("CONV_"))
 			{
 				// Opens the expansion zip for main version 27 with no patch file (patch version
 				// 0) once, and keeps it for later taps; with no expansion file on the device, or no
 				// such entry in it, there is nothing to play.
 				ZipResourceFile expansionFile = _expansionFile ??= APKExpansionSupport.GetAPKExpansionZipFile(Xamarin.Forms.Forms.Context, 27, 0);
-				using Stream theInputStream = expansionFile?.GetInputStream(tappedCharacter.Sound);
-				if (theInputStream == null)
+				using Stream inputStream = expansionFile?.GetInputStream(tappedVoice.Sound);
+				if (inputStream == null)
 				{
 					return;
 				}
-				_voicePlayer.Load(theInputStream);
+				_voicePlayer.Load(inputStream);
 			}
 			else
 			{
-                _voicePlayer.Load(tappedCharacter.Sound);
+                _voicePlayer.Load(tappedVoice.Sound);
 			}
 
             _voicePlayer.Volume = 1;

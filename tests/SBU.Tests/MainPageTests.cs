@@ -85,7 +85,7 @@ namespace SBU.Tests
             Assert.Equal(0, Rows(Phone.Do("type zzz")));
 
             var page = (MainPage)CurrentPage;
-            var tapped = typeof(MainPage).GetMethod("EmployeeListView_ItemTapped", BindingFlags.NonPublic | BindingFlags.Instance);
+            var tapped = typeof(MainPage).GetMethod("CharacterListView_ItemTapped", BindingFlags.NonPublic | BindingFlags.Instance);
             var screen = Phone.Do(() => tapped.Invoke(page, new object[] { null, new ItemTappedEventArgs(null, null, -1) }));
             Assert.Contains("picture: BottomSelect.png\n", screen);
             Assert.Contains("button: [Ready to Fight!] (disabled)", screen);
