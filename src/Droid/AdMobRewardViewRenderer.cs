@@ -37,7 +37,6 @@ namespace SBU.Droid
         //RewardedVideoAd
         public void OnRewarded(Android.Gms.Ads.Reward.IRewardItem reward)
 		{
-            var adTime = CrossSecureStorage.Current.GetValue("AdRate");
             // Any other value, including a missing one, counts as ads still on, so the text must
             // stay exactly "9999" in every place that checks it.
             CrossSecureStorage.Current.SetValue("AdRate", "9999");
@@ -62,19 +61,19 @@ namespace SBU.Droid
 
 		public void OnRewardedVideoAdLoaded()
 		{
-            GetMessage();
+            ConfirmRewardedVideo();
 		}
 
         /// <summary>
         /// Runs when the video has loaded. It asks first, and shows the video only if the user
         /// agrees and ads are not already off.
         /// </summary>
-        public async void GetMessage()
+        public async void ConfirmRewardedVideo()
         {
             var adTime = CrossSecureStorage.Current.GetValue("AdRate");
             if(adTime != "9999")
             {
-                var result = await Acr.UserDialogs.UserDialogs.Instance.ConfirmAsync(string.Format("View ad to disable it until you close the app?"), "Note", "Yes", "No");
+                var result = await Acr.UserDialogs.UserDialogs.Instance.ConfirmAsync("View ad to disable it until you close the app?", "Note", "Yes", "No");
                 if (result)
                 {
                     ShowRewardedVideo();
@@ -104,11 +103,9 @@ namespace SBU.Droid
 
 			if (e.NewElement != null)
 			{
-				var button = e.NewElement;
-				var myButton = this.Control;
 				// Touch fires several times for one tap, so only the Down action starts the flow;
 				// otherwise one press could start several loads.
-				myButton.Touch += async (object sender, Android.Views.View.TouchEventArgs args) =>
+				Control.Touch += async (object sender, Android.Views.View.TouchEventArgs args) =>
 				{
 					if (args.Event.Action == Android.Views.MotionEventActions.Down)
 					{

@@ -20,8 +20,7 @@ namespace SBU.Droid
             // swapped later, the existing AdView is kept.
             if (e.NewElement != null && Control == null)
             {
-                AdView adView = CreateAdView();
-                SetNativeControl(adView);
+                SetNativeControl(CreateAdView());
             }
         }
 
@@ -37,12 +36,10 @@ namespace SBU.Droid
 
         AdView CreateAdView()
         {
-
-            string appUnitId = string.IsNullOrEmpty(Element.AdUnitId) ? "YOUR_BANNER_AD_UNIT_ID" : Element.AdUnitId;
             var adView = new AdView(Context)
             {
                 AdSize = AdSize.SmartBanner,
-                AdUnitId = appUnitId,
+                AdUnitId = string.IsNullOrEmpty(Element.AdUnitId) ? "YOUR_BANNER_AD_UNIT_ID" : Element.AdUnitId,
 
             };
             

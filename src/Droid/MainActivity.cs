@@ -39,7 +39,7 @@ namespace SBU.Droid
 
             // The rating prompt appears only after 5 uses and 5 days.
             AndroidPlaystoreAudit.Instance.UsesUntilPrompt = 5;
-            AndroidPlaystoreAudit.Instance.TimeUntilPrompt = new System.TimeSpan(5, 0, 0, 0);
+            AndroidPlaystoreAudit.Instance.TimeUntilPrompt = new TimeSpan(5, 0, 0, 0);
             AndroidPlaystoreAudit.Instance.Run(this);
 
             if (ProcessExpansionDatabase())
